@@ -19,9 +19,8 @@ public class PlayerController : MonoBehaviour {
 
         // Forward motion is in the plane's local space, following its pitch.
         plane.Translate(Vector3.forward * Time.deltaTime * horizontalSpeed);
-        // Negated so that pushing the vertical axis up pitches the nose down; speed scales degrees
-        // per second.
-        plane.Rotate(Vector3.right * -1 * h * Time.deltaTime);
+        // Pushing the vertical axis up pitches the nose down; speed scales degrees per second.
+        plane.Rotate(Vector3.right * h * Time.deltaTime);
 
 
     }
