@@ -15,12 +15,12 @@ public class PlayerController : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-        float h = Input.GetAxis("Vertical") * verticalSpeed;
+        float pitch = Input.GetAxis("Vertical") * verticalSpeed;
 
         // Forward motion is in the plane's local space, following its pitch.
         plane.Translate(Vector3.forward * Time.deltaTime * horizontalSpeed);
         // Pushing the vertical axis up pitches the nose down; speed scales degrees per second.
-        plane.Rotate(Vector3.right * h * Time.deltaTime);
+        plane.Rotate(Vector3.right * pitch * Time.deltaTime);
 
 
     }
